@@ -1,0 +1,55 @@
+using System;
+using Microsoft.Win32;
+
+namespace PhotoSurferUpload
+{
+    public class GenFunctions
+    {
+        private static string strRegPath = "Software\\PhotoSurfer\\";
+
+        public GenFunctions()
+        {
+        }
+
+        /// <summary>
+        /// Returns "" when the key or the value is absent.
+        /// </summary>
+        public static string GetDetailFromRegistry(string KeyType)
+        {
+            string str1 = "";
+            RegistryKey currentUser = Registry.CurrentUser;
+            RegistryKey subKey = currentUser.OpenSubKey(GenFunctions.strRegPath + "\\Application\\");
+            if (subKey != null)
+            {
+                foreach (string valueName in subKey.GetValueNames())
+                {
+                    if (valueName == KeyType)
+                    {
+                        str1 = subKey.GetValue(KeyType).ToString();
+                        break;
+                    }
+                }
+            }
+            if (str1 == null)
+                str1 = "";
+            currentUser.Close();
+            return str1;
+        }
+
+        public static void SetDetailInRegistry(string KeyType)
+        {
+            string detailFromRegistry = GenFunctions.GetDetailFromRegistry(KeyType);
+            int num = 0;
+            // A missing value counts as zero, so the first call stores "1"; stored text that is
+            // not a whole number makes Convert.ToInt32 throw.
+            if (detailFromRegistry != "")
+                num = Convert.ToInt32(detailFromRegistry);
+            int int32 = num + 1;
+            RegistryKey currentUser = Registry.CurrentUser;
+            // CreateSubKey builds the key on first use; the count is saved as text, matching what
+            // GetDetailFromRegistry reads back.
+            currentUser.CreateSubKey(GenFunctions.strRegPath + "\\Application\\").SetValue(KeyType, (object) (int32 + ""));
+            currentUser.Close();
+        }
+    }
+}
