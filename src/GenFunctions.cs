@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Diagnostics;
 using Microsoft.Win32;
 
 namespace PhotoSurferUpload
@@ -50,6 +52,21 @@ namespace PhotoSurferUpload
             // GetDetailFromRegistry reads back.
             currentUser.CreateSubKey(GenFunctions.strRegPath + "\\Application\\").SetValue(KeyType, (object) (int32 + ""));
             currentUser.Close();
+        }
+
+        /// <summary>
+        /// Hands the URL to the browser; where the system can't start it (Mono), xdg-open does.
+        /// </summary>
+        public static void OpenUrl(string url)
+        {
+            try
+            {
+                Process.Start(url);
+            }
+            catch (Win32Exception)
+            {
+                Process.Start("xdg-open", url);
+            }
         }
     }
 }

@@ -159,6 +159,7 @@ namespace PhotoSurferUpload {
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCancel.TabIndex = 5;
             this.btnCancel.Text = "Cancel";
+            this.btnCancel.Click += new System.EventHandler(this.simpleButton1_Click);
             // 
             // btnAuthorize
             // 

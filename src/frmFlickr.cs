@@ -46,7 +46,7 @@ namespace PhotoSurferUpload {
                 //calculate the url
                 url = f.AuthCalcUrl(Frob, AuthLevel.Write);
                 //apri il browser verso flicker
-                Process.Start(url);
+                GenFunctions.OpenUrl(url);
                 btnAuthorize.Text = "Continue";
             } else {                
                 //get the token               
@@ -111,7 +111,7 @@ namespace PhotoSurferUpload {
             long SetID;
             SetID = GetSetID();           
             weburl = "http://www.flickr.com/photos/" + AuthUser + "/sets/" + SetID.ToString() + "/detail";
-            Process.Start(weburl); 
+            GenFunctions.OpenUrl(weburl); 
         }
 
         private bool IsDuplicateSet(string SetName) {
@@ -460,7 +460,7 @@ namespace PhotoSurferUpload {
                     } else {
                         weburl = "http://www.flickr.com/photos/" + AuthUser + "/sets/" + SetID + "/detail";                        
                     }                    
-                    Process.Start(weburl); 
+                    GenFunctions.OpenUrl(weburl); 
                 }
             } finally {
                 // Once FStartUpload is cleared, btnEnd closes the form instead of asking to
