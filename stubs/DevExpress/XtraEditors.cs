@@ -42,7 +42,13 @@ namespace DevExpress.XtraEditors {
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
 
-    public class XtraForm : Form { }
+    public class XtraForm : Form {
+        /// <summary>
+        /// Held, not applied: the designer's sizes are the DevExpress font's own, and scaling them
+        /// to Mono's wider substitute fonts would push the buttons past the heights the form sets.
+        /// </summary>
+        public new AutoScaleMode AutoScaleMode { get; set; }
+    }
 
     public class SimpleButton : Button {
         /// <summary>False keeps the button out of the tab order, as it takes no focus.</summary>
@@ -76,7 +82,10 @@ namespace DevExpress.XtraEditors {
     }
 
     public class CheckEdit : CheckBox {
-        public CheckEdit() { Properties = new RepositoryItemCheckEdit(this); }
+        public CheckEdit() {
+            Properties = new RepositoryItemCheckEdit(this);
+            AutoSize = true;
+        }
         public RepositoryItemCheckEdit Properties { get; }
         public object EditValue { get { return Checked; } set { Checked = Convert.ToBoolean(value); } }
     }
