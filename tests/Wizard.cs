@@ -124,6 +124,14 @@ namespace PhotoSurferUpload.Tests {
             segments.AddRange(bytes);
         }
 
+        /// <summary>Makes a set in the stand-in service, its primary photo uploaded from outside the upload folder.</summary>
+        public static string NewSet(Flickr flickr, string title, string description) {
+            string photo = Photo("primary.jpg");
+            string id = flickr.PhotosetsCreate(title, description, flickr.UploadPicture(photo, "", "", "", true, false, false)).PhotosetId;
+            File.Delete(photo);
+            return id;
+        }
+
         private void Answer() {
             foreach (Form open in Application.OpenForms.Cast<Form>().ToList()) {
                 if (!open.Visible || open.Modal == false || open == Form) continue;

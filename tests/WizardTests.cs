@@ -3,8 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
-using FlickrNet;
 using DevExpress.XtraTab;
+using FlickrNet;
 using Xunit;
 
 namespace PhotoSurferUpload.Tests {
@@ -31,7 +31,7 @@ namespace PhotoSurferUpload.Tests {
             using (Wizard w = new Wizard()) {
                 Auth auth;
                 Flickr flickr = Wizard.SignIn(out auth);
-                flickr.PhotosetsCreate("Holidays", "Sea", flickr.UploadPicture(Wizard.Photo("a.jpg"), "", "", "", true, false, false));
+                Wizard.NewSet(flickr, "Holidays", "Sea");
                 w.Start();
                 w.Click("btnAuthorize");
                 Assert.Equal("Continue", w.Get<Button>("btnAuthorize").Text);
@@ -54,12 +54,13 @@ namespace PhotoSurferUpload.Tests {
             using (Wizard w = new Wizard()) {
                 Auth auth;
                 Flickr flickr = Wizard.SignIn(out auth);
-                flickr.PhotosetsCreate("Holidays", "", flickr.UploadPicture(Wizard.Photo("a.jpg"), "", "", "", true, false, false));
+                Wizard.NewSet(flickr, "Holidays", "");
                 XMLHelper.SetFlickAttributes(knownToken ? auth.Token : "unknown", auth.User.UserId);
                 w.Answers.Enqueue(answer);
                 w.Start();
                 Assert.Single(w.Messages);
                 Assert.Equal(page, w.Page);
+                Assert.Equal(page == 1 ? 505 : 320, w.Form.Height);
                 Assert.Equal(page, w.Get<GridControl>("gridControl1").Items.Count);
             }
         }
@@ -77,7 +78,7 @@ namespace PhotoSurferUpload.Tests {
                 w.Get<RadioButton>("rbtnNewSet").Checked = true;
                 w.Click("simpleButton2");
                 Assert.Equal(1, w.Page);
-                flickr.PhotosetsCreate("Holidays", "", flickr.UploadPicture(Wizard.Photo("a.jpg"), "", "", "", true, false, false));
+                Wizard.NewSet(flickr, "Holidays", "");
                 w.Form.Dispose();
                 w.Answers.Enqueue(DialogResult.Yes);
                 w.Start();
@@ -98,9 +99,8 @@ namespace PhotoSurferUpload.Tests {
             using (Wizard w = new Wizard()) {
                 Auth auth;
                 Flickr flickr = Wizard.SignIn(out auth);
-                string photo = flickr.UploadPicture(Wizard.Photo("a.jpg"), "", "", "", true, false, false);
-                flickr.PhotosetsCreate("One", "", photo);
-                string second = flickr.PhotosetsCreate("Two", "", photo).PhotosetId;
+                Wizard.NewSet(flickr, "One", "");
+                string second = Wizard.NewSet(flickr, "Two", "");
                 XMLHelper.SetFlickAttributes(auth.Token, auth.User.UserId);
                 w.Answers.Enqueue(DialogResult.Yes);
                 w.Start();
@@ -115,10 +115,7 @@ namespace PhotoSurferUpload.Tests {
         private static Auth ToUploadPage(Wizard w, string option, string setName = null) {
             Auth auth;
             Flickr flickr = Wizard.SignIn(out auth);
-            if (setName != null) {
-                flickr.PhotosetsCreate(setName, "", flickr.UploadPicture(Wizard.Photo("old.jpg"), "", "", "", true, false, false));
-                File.Delete(Path.Combine(Wizard.UploadFolder, "old.jpg"));
-            }
+            if (setName != null) Wizard.NewSet(flickr, setName, "");
             XMLHelper.SetFlickAttributes(auth.Token, auth.User.UserId);
             Wizard.Photo("beach.jpg", "Beach at noon", "Taken from the pier", "sea", "summer");
             Wizard.Photo("dunes.jpeg");
