@@ -176,8 +176,9 @@ namespace PhotoSurferUpload.Tests {
                 w.Get<CheckBox>("chkFamily").Checked = true;
                 foreach (string box in new[] { "chkTitle", "chkComments", "chkTag" }) w.Get<CheckBox>(box).Checked = false;
                 w.Click("btnUpload");
-                DataTable photos = Store().Tables["Photos"];
-                Assert.Equal(new[] { "1", "1", "1" }, Column(Store().Tables["SetPhotos"], "SETID"));
+                DataSet store = Store();
+                DataTable photos = store.Tables["Photos"];
+                Assert.Equal(new[] { "1", "1", "1" }, Column(store.Tables["SetPhotos"], "SETID"));
                 Assert.Equal(new[] { "", "", "" }, Column(photos, "TITLE"));
                 Assert.Equal(new[] { "False", "False", "True" }, Column(photos, "ISPUBLIC"));
                 Assert.Equal(new[] { "False", "True", "True" }, Column(photos, "ISFAMILY"));

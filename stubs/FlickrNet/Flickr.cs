@@ -131,7 +131,7 @@ namespace FlickrNet {
         /// <summary>The user of this client's token; a missing or unknown token is refused.</summary>
         private string User(DataSet store) {
             DataRow row = Find(store, "Tokens", r => r["TOKEN"].ToString() == token);
-            if (token == null || row == null) throw new FlickrException("Invalid auth token");
+            if (row == null) throw new FlickrException("Invalid auth token");
             return row["USERID"].ToString();
         }
 
