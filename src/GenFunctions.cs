@@ -31,6 +31,7 @@ namespace PhotoSurferUpload
                         break;
                     }
                 }
+                subKey.Close();
             }
             if (str1 == null)
                 str1 = "";
@@ -50,7 +51,8 @@ namespace PhotoSurferUpload
             RegistryKey currentUser = Registry.CurrentUser;
             // CreateSubKey builds the key on first use; the count is saved as text, matching what
             // GetDetailFromRegistry reads back.
-            currentUser.CreateSubKey(GenFunctions.strRegPath + "\\Application\\").SetValue(KeyType, (object) (int32 + ""));
+            using (RegistryKey subKey = currentUser.CreateSubKey(GenFunctions.strRegPath + "\\Application\\"))
+                subKey.SetValue(KeyType, (object) (int32 + ""));
             currentUser.Close();
         }
 

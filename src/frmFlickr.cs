@@ -38,7 +38,8 @@ namespace PhotoSurferUpload {
             string url;            
             // The button text holds the state of the two-step flow. The first click stores Frob
             // and opens the browser, and the second exchanges that same Frob for a token, so the
-            // texts here and in the designer must stay in step.
+            // texts here and in the designer must stay in step. A refused exchange sets the text
+            // back, so the next click fetches a new Frob.
             if (btnAuthorize.Text == "Authorize") {
                 f = new Flickr(FApiKey, FSecretKey);
                 //get a Frob from flickr
@@ -53,7 +54,14 @@ namespace PhotoSurferUpload {
                 lblTop.Text = "Return to this Window after you have finished the authorization process on Flickr.com";
                 lblMiddle.Text = "Once you're done, click the 'Complete' button below and you can begin using PhotoSurfer.";
                 Flickr f2 = new Flickr(FApiKey, FSecretKey);
-                Auth auth = f2.AuthGetToken(Frob);
+                Auth auth;
+                try {
+                    auth = f2.AuthGetToken(Frob);
+                } catch (Exception ex) {
+                    DocMessage.MsgInformation("Flickr has not authorized this program: " + ex.Message);
+                    btnAuthorize.Text = "Authorize";
+                    return;
+                }
                 AuthToken = auth.Token;
                 FoundUser fount = auth.User;
                 AuthUser = fount.UserId;                
@@ -277,35 +285,40 @@ namespace PhotoSurferUpload {
             string Line = "";            
             //
             file = System.IO.File.OpenText(FileName);
-            // The match is a case-insensitive substring test, so the first line containing the
-            // name anywhere wins. The line is returned in upper case.
-            Line = file.ReadLine().ToUpper();
-            
-            if(Line.Contains(uploadFile)) {
-                //read the first line if it contains the file
+            try {
+                // The match is a case-insensitive substring test, so the first line containing the
+                // name anywhere wins. The line is returned in upper case.
+                Line = file.ReadLine().ToUpper();
+                
+                if(Line.Contains(uploadFile)) {
+                    //read the first line if it contains the file
+                    file.Close();
+                    return Line;
+                }
+
+                #region read the rest of the file
+                while (Line != null) {
+                    Console.WriteLine(Line);
+                    string nextLine = file.ReadLine();
+                    if (nextLine == null) {
+                        // When no line matches, the result is "", and the caller then skips the record
+                        // update.
+                        Line = "";
+                        break;
+                    }
+                    Line = nextLine.ToUpper();
+                    if (Line.Contains(uploadFile)) {
+                        break;
+                    }
+                }
+                #endregion
+                
                 file.Close();
                 return Line;
+            } finally {
+                // An empty list or a failed read throws above; the file is closed all the same.
+                file.Close();
             }
-
-            #region read the rest of the file
-            while (Line != null) {
-                Console.WriteLine(Line);
-                string nextLine = file.ReadLine();
-                if (nextLine == null) {
-                    // When no line matches, the result is "", and the caller then skips the record
-                    // update.
-                    Line = "";
-                    break;
-                }
-                Line = nextLine.ToUpper();
-                if (Line.Contains(uploadFile)) {
-                    break;
-                }
-            }
-            #endregion
-            
-            file.Close();
-            return Line;
         }
 
         /// <summary>

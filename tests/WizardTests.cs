@@ -42,7 +42,14 @@ namespace PhotoSurferUpload.Tests {
                 w.Form.Dispose();
                 w.Answers.Enqueue(DialogResult.No);
                 w.Start();
-                Assert.Equal(new[] { "Use the same Flick Account you used for the last Upload?" }, w.Messages);
+                w.Click("btnAuthorize");
+                DataSet store = Store();
+                store.Tables["Frobs"].Clear();
+                store.WriteXml(Path.Combine(Wizard.Home, ".local", "share", "FlickrStandIn", "store.xml"), XmlWriteMode.WriteSchema);
+                w.Click("btnAuthorize");
+                Assert.Equal(0, w.Page);
+                Assert.Equal("Authorize", w.Get<Button>("btnAuthorize").Text);
+                Assert.Equal(new[] { "Use the same Flick Account you used for the last Upload?", "Flickr has not authorized this program: Invalid frob" }, w.Messages);
             }
         }
 
