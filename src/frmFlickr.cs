@@ -292,7 +292,6 @@ namespace PhotoSurferUpload {
                 
                 if(Line.Contains(uploadFile)) {
                     //read the first line if it contains the file
-                    file.Close();
                     return Line;
                 }
 
@@ -313,10 +312,9 @@ namespace PhotoSurferUpload {
                 }
                 #endregion
                 
-                file.Close();
                 return Line;
             } finally {
-                // An empty list or a failed read throws above; the file is closed all the same.
+                // Closed on every path, also when an empty list or a failed read throws above.
                 file.Close();
             }
         }

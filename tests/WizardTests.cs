@@ -45,7 +45,7 @@ namespace PhotoSurferUpload.Tests {
                 w.Click("btnAuthorize");
                 DataSet store = Store();
                 store.Tables["Frobs"].Clear();
-                store.WriteXml(Path.Combine(Wizard.Home, ".local", "share", "FlickrStandIn", "store.xml"), XmlWriteMode.WriteSchema);
+                store.WriteXml(StorePath, XmlWriteMode.WriteSchema);
                 w.Click("btnAuthorize");
                 Assert.Equal(0, w.Page);
                 Assert.Equal("Authorize", w.Get<Button>("btnAuthorize").Text);
@@ -139,9 +139,11 @@ namespace PhotoSurferUpload.Tests {
             return auth;
         }
 
+        private static readonly string StorePath = Path.Combine(Wizard.Home, ".local", "share", "FlickrStandIn", "store.xml");
+
         private static DataSet Store() {
             DataSet store = new DataSet();
-            store.ReadXml(Path.Combine(Wizard.Home, ".local", "share", "FlickrStandIn", "store.xml"), XmlReadMode.ReadSchema);
+            store.ReadXml(StorePath, XmlReadMode.ReadSchema);
             return store;
         }
 
