@@ -9,50 +9,45 @@ namespace PhotoSurferUpload
     {
         private static string strRegPath = "Software\\PhotoSurfer\\";
 
-        public GenFunctions()
-        {
-        }
-
         /// <summary>
         /// Returns "" when the key or the value is absent.
         /// </summary>
         public static string GetDetailFromRegistry(string KeyType)
         {
-            string str1 = "";
+            string value = "";
             RegistryKey currentUser = Registry.CurrentUser;
-            RegistryKey subKey = currentUser.OpenSubKey(GenFunctions.strRegPath + "\\Application\\");
+            RegistryKey subKey = currentUser.OpenSubKey(strRegPath + "\\Application\\");
             if (subKey != null)
             {
                 foreach (string valueName in subKey.GetValueNames())
                 {
                     if (valueName == KeyType)
                     {
-                        str1 = subKey.GetValue(KeyType).ToString();
+                        value = subKey.GetValue(KeyType).ToString();
                         break;
                     }
                 }
                 subKey.Close();
             }
-            if (str1 == null)
-                str1 = "";
+            if (value == null)
+                value = "";
             currentUser.Close();
-            return str1;
+            return value;
         }
 
         public static void SetDetailInRegistry(string KeyType)
         {
-            string detailFromRegistry = GenFunctions.GetDetailFromRegistry(KeyType);
-            int num = 0;
+            string detailFromRegistry = GetDetailFromRegistry(KeyType);
+            int count = 0;
             // A missing value counts as zero, so the first call stores "1"; stored text that is
             // not a whole number makes Convert.ToInt32 throw.
             if (detailFromRegistry != "")
-                num = Convert.ToInt32(detailFromRegistry);
-            int int32 = num + 1;
+                count = Convert.ToInt32(detailFromRegistry);
             RegistryKey currentUser = Registry.CurrentUser;
             // CreateSubKey builds the key on first use; the count is saved as text, matching what
             // GetDetailFromRegistry reads back.
-            using (RegistryKey subKey = currentUser.CreateSubKey(GenFunctions.strRegPath + "\\Application\\"))
-                subKey.SetValue(KeyType, (object) (int32 + ""));
+            using (RegistryKey subKey = currentUser.CreateSubKey(strRegPath + "\\Application\\"))
+                subKey.SetValue(KeyType, (count + 1).ToString());
             currentUser.Close();
         }
 
