@@ -565,7 +565,7 @@ namespace PhotoSurferUpload {
             this.btnBack.Size = new System.Drawing.Size(75, 23);
             this.btnBack.TabIndex = 16;
             this.btnBack.Text = "Back";
-            this.btnBack.Click += new System.EventHandler(this.simpleButton5_Click);
+            this.btnBack.Click += new System.EventHandler(this.btnBack_Click);
             // 
             // btnUpload
             // 
@@ -575,7 +575,7 @@ namespace PhotoSurferUpload {
             this.btnUpload.Size = new System.Drawing.Size(75, 23);
             this.btnUpload.TabIndex = 15;
             this.btnUpload.Text = "Upload";
-            this.btnUpload.Click += new System.EventHandler(this.simpleButton3_Click);
+            this.btnUpload.Click += new System.EventHandler(this.btnUpload_Click);
             // 
             // btnEnd
             // 
@@ -585,7 +585,7 @@ namespace PhotoSurferUpload {
             this.btnEnd.Size = new System.Drawing.Size(75, 23);
             this.btnEnd.TabIndex = 14;
             this.btnEnd.Text = "Cancel";
-            this.btnEnd.Click += new System.EventHandler(this.simpleButton4_Click);
+            this.btnEnd.Click += new System.EventHandler(this.btnEnd_Click);
             // 
             // chkTag
             // 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.IO;
-using System.Diagnostics;
 using FlickrNet;
 using System.Configuration;
 
@@ -63,8 +62,7 @@ namespace PhotoSurferUpload {
                     return;
                 }
                 AuthToken = auth.Token;
-                FoundUser fount = auth.User;
-                AuthUser = fount.UserId;                
+                AuthUser = auth.User.UserId;                
                 TabCtrl.SelectedTabPageIndex = 1;
                 // The token and user are stored so that the next Load can offer to reuse this
                 // account.
@@ -127,7 +125,6 @@ namespace PhotoSurferUpload {
             DataTable dt;
             try {
                 rvalue = false;
-                dt = new DataTable();
                 dt = gridControl1.DataSource as DataTable;
                 foreach (DataRow dr in dt.Rows) {
                     // Titles are compared without regard to case.
@@ -182,7 +179,6 @@ namespace PhotoSurferUpload {
             string user;
             Flickr finit;
             Auth fauth;
-            FoundUser fount;
             token = "";
             user = "";
             XMLHelper.GetFlickAttributes(ref token, ref user);
@@ -200,8 +196,7 @@ namespace PhotoSurferUpload {
                     // authorization page so the user can authorize again.
                     fauth = finit.AuthCheckToken(token);
                     AuthToken = fauth.Token;
-                    fount = fauth.User;
-                    AuthUser = fount.UserId;                    
+                    AuthUser = fauth.User.UserId;                    
                     TabCtrl.SelectedTabPageIndex = 1;
                     LoadFlickrSets();
                 } catch {
@@ -242,11 +237,11 @@ namespace PhotoSurferUpload {
             chkFamily.Enabled = rbtnPrivate.Checked;
         }
 
-        private void simpleButton5_Click(object sender, EventArgs e) {
+        private void btnBack_Click(object sender, EventArgs e) {
             TabCtrl.SelectedTabPage = tp2;
         }
 
-        private void simpleButton4_Click(object sender, EventArgs e) {
+        private void btnEnd_Click(object sender, EventArgs e) {
             Application.DoEvents();
             if (FStartUpload) {
                 if (DocMessage.MsgConfirmation("Cancel Upload to Flickr?") == DialogResult.Yes) {
@@ -258,7 +253,7 @@ namespace PhotoSurferUpload {
             }
         }
 
-        private void simpleButton3_Click(object sender, EventArgs e) {
+        private void btnUpload_Click(object sender, EventArgs e) {
             UploadtoFlickr();
         }
 
