@@ -10,7 +10,7 @@ using Xunit;
 namespace PhotoSurferUpload.Tests {
     public class WizardTests {
         [Fact]
-        public void Job1_StartsOnTheAuthorizationPageAndCancelCloses() {
+        public void StartsOnTheAuthorizationPageAndCancelCloses() {
             using (Wizard w = new Wizard()) {
                 Form form = w.Start();
                 XtraTabControl tabs = w.Get<XtraTabControl>("TabCtrl");
@@ -27,7 +27,7 @@ namespace PhotoSurferUpload.Tests {
         }
 
         [Fact]
-        public void Job2_AuthorizeThenContinueListsTheSetsAndSavesTheAccount() {
+        public void AuthorizeThenContinueListsTheSetsAndSavesTheAccount() {
             using (Wizard w = new Wizard()) {
                 Auth auth;
                 Flickr flickr = Wizard.SignIn(out auth);
@@ -57,7 +57,7 @@ namespace PhotoSurferUpload.Tests {
         [InlineData(DialogResult.Yes, true, 1)]
         [InlineData(DialogResult.No, true, 0)]
         [InlineData(DialogResult.Yes, false, 0)]
-        public void Job3_SavedAccountIsReusedOnlyWhenAcceptedAndKnown(DialogResult answer, bool knownToken, int page) {
+        public void SavedAccountIsReusedOnlyWhenAcceptedAndKnown(DialogResult answer, bool knownToken, int page) {
             using (Wizard w = new Wizard()) {
                 Auth auth;
                 Flickr flickr = Wizard.SignIn(out auth);
@@ -73,7 +73,7 @@ namespace PhotoSurferUpload.Tests {
         }
 
         [Fact]
-        public void Job4_NextRefusesAMissingOrUsedTitleAndAnEmptyList() {
+        public void NextRefusesAMissingOrUsedTitleAndAnEmptyList() {
             using (Wizard w = new Wizard()) {
                 Auth auth;
                 Flickr flickr = Wizard.SignIn(out auth);
@@ -102,7 +102,7 @@ namespace PhotoSurferUpload.Tests {
         }
 
         [Fact]
-        public void Job5_ViewSetOpensTheFocusedSet() {
+        public void ViewSetOpensTheFocusedSet() {
             using (Wizard w = new Wizard()) {
                 Auth auth;
                 Flickr flickr = Wizard.SignIn(out auth);
@@ -152,7 +152,7 @@ namespace PhotoSurferUpload.Tests {
         }
 
         [Fact]
-        public void Job6_UploadsThePhotosIntoANewSetWithTheirExifDetails() {
+        public void UploadsThePhotosIntoANewSetWithTheirExifDetails() {
             using (Wizard w = new Wizard()) {
                 GenFunctions.SetDetailInRegistry("flickr");
                 Auth auth = ToUploadPage(w, "rbtnNewSet");
@@ -178,7 +178,7 @@ namespace PhotoSurferUpload.Tests {
         }
 
         [Fact]
-        public void Job6_UploadsPrivatelyIntoThePickedSetWithoutExif() {
+        public void UploadsPrivatelyIntoThePickedSetWithoutExif() {
             using (Wizard w = new Wizard()) {
                 Auth auth = ToUploadPage(w, "rbtnSelectSet", "Holidays");
                 w.Get<RadioButton>("rbtnPrivate").Checked = true;
@@ -196,7 +196,7 @@ namespace PhotoSurferUpload.Tests {
         }
 
         [Fact]
-        public void Job7_CancelStopsBetweenFilesAndClosingWaits_BackReturns() {
+        public void CancelStopsBetweenFilesAndClosingWaits_BackReturns() {
             using (Wizard w = new Wizard()) {
                 Auth auth = ToUploadPage(w, "rbtnNoSet");
                 w.Click("btnBack");
@@ -223,7 +223,7 @@ namespace PhotoSurferUpload.Tests {
         }
 
         [Fact]
-        public void Job8And9_ErrorLogListsTheRefusedPhoto_ClosingEmptiesTheUploadFolder() {
+        public void ErrorLogListsTheRefusedPhoto_ClosingEmptiesTheUploadFolder() {
             using (Wizard w = new Wizard()) {
                 ToUploadPage(w, "rbtnNoSet");
                 w.Click("btnUpload");
